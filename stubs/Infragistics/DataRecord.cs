@@ -1,0 +1,7 @@
+// Stand-in for the Infragistics DataRecord, a row of the XamDataGrid.
+namespace Infragistics.Windows.DataPresenter
+{
+    public class DataRecord
+    {
+    }
+}

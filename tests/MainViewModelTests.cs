@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using TestRobot.ViewModel;
+using Xunit;
+
+namespace TestRobot.Tests
+{
+    public class MainViewModelTests
+    {
+        [Fact]
+        public void ListHoldsTheEmployeesAndAnnouncesANewCollection()
+        {
+            var viewModel = new MainViewModel();
+            Assert.Equal(new[] { "a b", "c d" }, viewModel.Employees.Select(e => e.FirstName + " " + e.LastName));
+            var changed = new List<string>();
+            viewModel.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+            viewModel.Employees = viewModel.Employees;
+            Assert.Empty(changed);
+            viewModel.Employees = new ObservableCollection<Employee>();
+            Assert.Equal(new[] { "Employees" }, changed);
+        }
+    }
+}
