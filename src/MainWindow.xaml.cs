@@ -12,8 +12,6 @@ namespace TestRobot
         public MainWindow()
         {
             InitializeComponent();
-            // The grid in the XAML sets no ItemsSource, so this context alone does not fill it
-            // with employees.
             this.DataContext = new ViewModel.MainViewModel();
         }
     }

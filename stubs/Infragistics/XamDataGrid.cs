@@ -1,4 +1,6 @@
 // Stand-in for the Infragistics XamDataGrid: WPF's own DataGrid shows and edits the rows.
+using System.Collections;
+using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
 
@@ -8,5 +10,19 @@ namespace Infragistics.Windows.DataPresenter
 {
     public class XamDataGrid : DataGrid
     {
+        public static readonly DependencyProperty DataSourceProperty = DependencyProperty.Register(
+            "DataSource", typeof(IEnumerable), typeof(XamDataGrid),
+            new PropertyMetadata((d, e) => ((XamDataGrid)d).ItemsSource = (IEnumerable)e.NewValue));
+
+        public XamDataGrid()
+        {
+            CanUserAddRows = false;
+        }
+
+        public IEnumerable DataSource
+        {
+            get { return (IEnumerable)GetValue(DataSourceProperty); }
+            set { SetValue(DataSourceProperty, value); }
+        }
     }
 }
