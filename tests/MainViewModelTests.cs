@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Infragistics.Windows.DataPresenter;
 using TestRobot.ViewModel;
 using Xunit;
 
@@ -19,6 +20,16 @@ namespace TestRobot.Tests
             Assert.Empty(changed);
             viewModel.Employees = new ObservableCollection<Employee>();
             Assert.Equal(new[] { "Employees" }, changed);
+        }
+
+        [Fact]
+        public void DeleteRemovesTheActiveRecordsEmployeeAndNeedsARecord()
+        {
+            var viewModel = new MainViewModel();
+            Assert.False(viewModel.DeleteCommand.CanExecute(null));
+            viewModel.DeleteCommand.Execute(new DataRecord(viewModel.Employees[1]));
+            var left = Assert.Single(viewModel.Employees);
+            Assert.Equal("a b", left.FirstName + " " + left.LastName);
         }
     }
 }

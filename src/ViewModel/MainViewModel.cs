@@ -27,9 +27,7 @@ namespace TestRobot.ViewModel
         /// </summary>
         public MainViewModel()
         {
-            // The record the grid passes in is ignored; deletion always targets the first
-            // employee.
-            DeleteCommand = new RelayCommand<DataRecord>(OnDeleteUser);
+            DeleteCommand = new RelayCommand<DataRecord>(OnDeleteUser, record => record != null);
             _employees = new ObservableCollection<Employee>
             {
                 new Employee{FirstName= "a", LastName= "b"},
@@ -39,9 +37,7 @@ namespace TestRobot.ViewModel
 
         private void OnDeleteUser(DataRecord record)
         {
-            // Throws ArgumentOutOfRangeException once the list is empty, so a third delete fails
-            // after the two samples are gone.
-            Employees.RemoveAt(0);
+            Employees.Remove((Employee)record.DataItem);
         }
     }
 }

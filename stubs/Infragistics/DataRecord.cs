@@ -3,5 +3,11 @@ namespace Infragistics.Windows.DataPresenter
 {
     public class DataRecord
     {
+        public DataRecord(object dataItem)
+        {
+            DataItem = dataItem;
+        }
+
+        public object DataItem { get; private set; }
     }
 }

@@ -14,6 +14,9 @@ namespace Infragistics.Windows.DataPresenter
             "DataSource", typeof(IEnumerable), typeof(XamDataGrid),
             new PropertyMetadata((d, e) => ((XamDataGrid)d).ItemsSource = (IEnumerable)e.NewValue));
 
+        public static readonly DependencyProperty ActiveRecordProperty = DependencyProperty.Register(
+            "ActiveRecord", typeof(DataRecord), typeof(XamDataGrid));
+
         public XamDataGrid()
         {
             CanUserAddRows = false;
@@ -23,6 +26,18 @@ namespace Infragistics.Windows.DataPresenter
         {
             get { return (IEnumerable)GetValue(DataSourceProperty); }
             set { SetValue(DataSourceProperty, value); }
+        }
+
+        public DataRecord ActiveRecord
+        {
+            get { return (DataRecord)GetValue(ActiveRecordProperty); }
+            set { SetValue(ActiveRecordProperty, value); }
+        }
+
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            ActiveRecord = SelectedItem == null ? null : new DataRecord(SelectedItem);
         }
     }
 }
